@@ -207,6 +207,8 @@ namespace VelveLia
             listMods.TabIndex = 2;
             listMods.UseCompatibleStateImageBehavior = false;
             listMods.View = System.Windows.Forms.View.Details;
+            listMods.ColumnClick += listMods_ColumnClick;
+            listMods.ColumnWidthChanged += listMods_ColumnWidthChanged;
             // 
             // tableLayoutPanel3
             // 

@@ -520,13 +520,14 @@ namespace VelveLia
         }
 
         /// <summary>
-        /// listMods.Clear removes columns and items but not groups, and the groups are added again
-        /// every time this runs.
+        /// listMods.Clear removes columns and items but not groups, so the groups are cleared too
+        /// before they are added again in the current language.
         /// </summary>
         private void ConfigureListMods()
         {
             // Configura colunas
             listMods.Clear();
+            listMods.Groups.Clear();
             listMods.Columns.Add(langManager[53]);
             listMods.Columns.Add(langManager[54]);
 
@@ -619,7 +620,7 @@ namespace VelveLia
         /// Matched by enum name. Pink maps to MediumPurple, and Black, White and unknown names fall
         /// back to Silver.
         /// </summary>
-        public Color MetroColorStyleToColor(MetroColorStyle metroColorStyle)
+        public static Color MetroColorStyleToColor(MetroColorStyle metroColorStyle)
         {
             switch (metroColorStyle.ToString())
             {
@@ -878,26 +879,34 @@ namespace VelveLia
             {
                 try
                 {
-                    // Remove o arquivo de perfil .profile
-                    string profileFile = Path.Combine(profilesDir, profile.Id.ToString() + ".profile");
-                    if (File.Exists(profileFile))
-                        File.Delete(profileFile);
-
-                    // Remove a pasta de mods desse perfil, se existir
-                    string modsFolder = Path.Combine(appData, "Profiles", profile.Id.ToString());
-                    if (Directory.Exists(modsFolder))
-                        Directory.Delete(modsFolder, true); // true = recursivo
-
-                    // Atualiza a lista e o ComboBox
-                    LoadProfiles();
-                    cbProfiles.SelectedIndex = -1;
-                    cbProfiles.Text = string.Empty;
+                    RemoveProfile(profile);
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show(langManager[7] + " " + ex.Message, langManager[8], MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+        }
+
+        /// <summary>
+        /// Removes the .profile file and the profile's mods folder, then reloads the combo.
+        /// </summary>
+        private void RemoveProfile(GameProfile profile)
+        {
+            // Remove o arquivo de perfil .profile
+            string profileFile = Path.Combine(profilesDir, profile.Id.ToString() + ".profile");
+            if (File.Exists(profileFile))
+                File.Delete(profileFile);
+
+            // Remove a pasta de mods desse perfil, se existir
+            string modsFolder = Path.Combine(appData, "Profiles", profile.Id.ToString());
+            if (Directory.Exists(modsFolder))
+                Directory.Delete(modsFolder, true); // true = recursivo
+
+            // Atualiza a lista e o ComboBox
+            LoadProfiles();
+            cbProfiles.SelectedIndex = -1;
+            cbProfiles.Text = string.Empty;
         }
         private void cbProfiles_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -997,8 +1006,8 @@ namespace VelveLia
         }
 
         /// <summary>
-        /// Besides returning the mods, this rebuilds listMods. The list is cleared only when the
-        /// profile's mod folder exists, so with no folder the rows already shown stay.
+        /// Besides returning the mods, this rebuilds listMods. The list is cleared first, so a
+        /// profile with no mod folder shows an empty list.
         /// </summary>
         private List<Mod> LoadMods(GameProfile profile)
         {
@@ -1009,9 +1018,9 @@ namespace VelveLia
             }
 
             string modsFolder = Path.Combine(appData, "Profiles", profile.Id.ToString());
+            listMods.Items.Clear();
             if (!Directory.Exists(modsFolder))
                 return mods;
-            listMods.Items.Clear();
             var files = Directory.GetFiles(modsFolder, "*.mod");
             foreach (var file in files)
             {
@@ -1128,92 +1137,100 @@ namespace VelveLia
 
             try
             {
-                // Same location that SaveMod writes to.
-                string modFileJson = Path.Combine(appData, "Profiles", curProfile.Id.ToString(), mod.Id.ToString() + ".mod");
-                string backupRoot = Path.Combine(curProfile.Path, ".bkp");
-
-                // Processa restauração de backup
-                foreach (var f in mod.Files ?? Enumerable.Empty<ModFile>())
-                {
-                    // RelativePath is relative to the game folder of the profile.
-                    string destPath = Path.Combine(curProfile.Path, f.RelativePath);
-
-                    if (f.ConflictType == FileConflictType.OriginalGame || f.ConflictType == FileConflictType.Both)
-                    {
-                        // The relative path is mirrored under .bkp, so a mod file "a\b.dat" has
-                        // its original at ".bkp\a\b.dat".
-                        string? backupPath = Path.Combine(backupRoot, f.RelativePath);
-                        if (!File.Exists(backupPath))
-                        {
-                            var dir = Path.GetDirectoryName(backupPath);
-                            var baseName = Path.GetFileNameWithoutExtension(f.RelativePath);
-                            var ext = Path.GetExtension(f.RelativePath);
-                            if (Directory.Exists(dir))
-                            {
-                                // No exact backup exists, so take the newest timestamped copy by
-                                // last write time. For "data\handling.cfg" the search is for
-                                // "handling_*.cfg" in the same backup folder.
-                                var timestampedBackup = new DirectoryInfo(dir).GetFiles(baseName + "_*" + ext)
-                                    .OrderByDescending(fi => fi.LastWriteTime)
-                                    .FirstOrDefault();
-                                if (timestampedBackup != null) backupPath = timestampedBackup.FullName;
-                            }
-                        }
-                        // The backup is moved, not copied, so it is used up. A second delete of
-                        // the same mod finds nothing to restore.
-                        if (File.Exists(backupPath))
-                        {
-                            Directory.CreateDirectory(Path.GetDirectoryName(destPath));
-                            if (File.Exists(destPath)) File.Delete(destPath);
-                            File.Move(backupPath, destPath);
-                        }
-                    }
-                    else
-                    {
-                        // Files that only this mod owned have no original to bring back, so they
-                        // are simply removed from the game folder.
-                        if (File.Exists(destPath)) File.Delete(destPath);
-                    }
-                }
-
-                // This runs after the originals are restored and before the .mod file is removed,
-                // so the other mods' conflict handling still sees this mod's record on disk.
-                ModUtils.ProcessOtherModConflictsOnDelete(mod, curProfile, appData);
-
-                // Lógica de exclusão de arquivos (remove o .mod e a pasta desativada)
-                if (File.Exists(modFileJson)) File.Delete(modFileJson);
-                ModProfileIniHelper.RemoveModFromModloaderProfiles(mod, curProfile, appData);
-
-                // Only a disabled mod has a copy under .Disabled. An enabled mod's files were
-                // already handled by the restore loop above.
-                if (!mod.IsEnabled) // Remove de Disabled
-                {
-                    // The folder name must be built exactly as MoveModFilesToDisabled builds it
-                    // (sanitized Name_Id), or the disabled copy is left behind.
-                    string? disabledModFolder = Path.Combine(curProfile.Path, ".Disabled", SanitizeFileName(mod.Name + "_" + mod.Id.ToString()));
-                    if (Directory.Exists(disabledModFolder))
-                    {
-                        Directory.Delete(disabledModFolder, true);
-                    }
-                }
-                LoadMods(curProfile);
-                // Emptying the game folder can leave bare directories, including inside .bkp and
-                // .Disabled. This clears them from the bottom up.
-                DeleteAllEmptyFolders(curProfile.Path);
-
-                // Reload after the cleanup so the list matches disk, then select the first item so
-                // the list keeps a selection.
-                LoadMods(curProfile);
-                if (listMods.Items.Count > 0)
-                {
-                    listMods.Items[0].Selected = true;
-                    listMods.Items[0].Focused = true;
-                    listMods.Items[0].EnsureVisible();
-                }
+                DeleteMod(mod, curProfile);
             }
             catch (Exception ex)
             {
                 MessageBox.Show(langManager[15] + " " + ex.Message, langManager[8], MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Restores the originals the mod replaced, removes its files, its .mod and its INI entries.
+        /// </summary>
+        private void DeleteMod(Mod mod, GameProfile curProfile)
+        {
+            // Same location that SaveMod writes to.
+            string modFileJson = Path.Combine(appData, "Profiles", curProfile.Id.ToString(), mod.Id.ToString() + ".mod");
+            string backupRoot = Path.Combine(curProfile.Path, ".bkp");
+
+            // Processa restauração de backup
+            foreach (var f in mod.Files ?? Enumerable.Empty<ModFile>())
+            {
+                // RelativePath is relative to the game folder of the profile.
+                string destPath = Path.Combine(curProfile.Path, f.RelativePath);
+
+                if (f.ConflictType == FileConflictType.OriginalGame || f.ConflictType == FileConflictType.Both)
+                {
+                    // The relative path is mirrored under .bkp, so a mod file "a\b.dat" has
+                    // its original at ".bkp\a\b.dat".
+                    string? backupPath = Path.Combine(backupRoot, f.RelativePath);
+                    if (!File.Exists(backupPath))
+                    {
+                        var dir = Path.GetDirectoryName(backupPath);
+                        var baseName = Path.GetFileNameWithoutExtension(f.RelativePath);
+                        var ext = Path.GetExtension(f.RelativePath);
+                        if (Directory.Exists(dir))
+                        {
+                            // No exact backup exists, so take the newest timestamped copy by
+                            // last write time. For "data\handling.cfg" the search is for
+                            // "handling_*.cfg" in the same backup folder.
+                            var timestampedBackup = new DirectoryInfo(dir).GetFiles(baseName + "_*" + ext)
+                                .OrderByDescending(fi => fi.LastWriteTime)
+                                .FirstOrDefault();
+                            if (timestampedBackup != null) backupPath = timestampedBackup.FullName;
+                        }
+                    }
+                    // The backup is moved, not copied, so it is used up. A second delete of
+                    // the same mod finds nothing to restore.
+                    if (File.Exists(backupPath))
+                    {
+                        Directory.CreateDirectory(Path.GetDirectoryName(destPath));
+                        if (File.Exists(destPath)) File.Delete(destPath);
+                        File.Move(backupPath, destPath);
+                    }
+                }
+                else
+                {
+                    // Files that only this mod owned have no original to bring back, so they
+                    // are simply removed from the game folder.
+                    if (File.Exists(destPath)) File.Delete(destPath);
+                }
+            }
+
+            // This runs after the originals are restored and before the .mod file is removed,
+            // so the other mods' conflict handling still sees this mod's record on disk.
+            ModUtils.ProcessOtherModConflictsOnDelete(mod, curProfile, appData);
+
+            // Lógica de exclusão de arquivos (remove o .mod e a pasta desativada)
+            if (File.Exists(modFileJson)) File.Delete(modFileJson);
+            ModProfileIniHelper.RemoveModFromModloaderProfiles(mod, curProfile, appData);
+
+            // Only a disabled mod has a copy under .Disabled. An enabled mod's files were
+            // already handled by the restore loop above.
+            if (!mod.IsEnabled) // Remove de Disabled
+            {
+                // The folder name must be built exactly as MoveModFilesToDisabled builds it
+                // (sanitized Name_Id), or the disabled copy is left behind.
+                string? disabledModFolder = Path.Combine(curProfile.Path, ".Disabled", SanitizeFileName(mod.Name + "_" + mod.Id.ToString()));
+                if (Directory.Exists(disabledModFolder))
+                {
+                    Directory.Delete(disabledModFolder, true);
+                }
+            }
+            LoadMods(curProfile);
+            // Emptying the game folder can leave bare directories, including inside .bkp and
+            // .Disabled. This clears them from the bottom up.
+            DeleteAllEmptyFolders(curProfile.Path);
+
+            // Reload after the cleanup so the list matches disk, then select the first item so
+            // the list keeps a selection.
+            LoadMods(curProfile);
+            if (listMods.Items.Count > 0)
+            {
+                listMods.Items[0].Selected = true;
+                listMods.Items[0].Focused = true;
+                listMods.Items[0].EnsureVisible();
             }
         }
 
@@ -1243,134 +1260,7 @@ namespace VelveLia
 
             if (result == DialogResult.Yes)
             {
-                List<Mod> mdsenableds = new List<Mod>();
-                List<Mod> mdsdisableds = new List<Mod>();
-
-                // Primeiro, atualiza o estado lógico de todos os mods na lista
-                foreach (ListViewItem item in listMods.Items)
-                {
-                    if (item.Tag is Mod mod)
-                    {
-                        bool isChecked = item.Checked;
-
-                        // A alteração de estado (IsEnabled) é lógica para o ManageMods saber
-                        // se deve processar backups/conflitos normalmente na ativação/desativação
-                        if (isChecked != mod.IsEnabled)
-                        {
-                            if (isChecked)
-                                mdsenableds.Add(mod);
-                            else
-                                mdsdisableds.Add(mod);
-                            // The in-memory flag is flipped here. The file on disk changes only
-                            // when SaveMod runs below.
-                            mod.IsEnabled = isChecked;
-                        }
-                    }
-                }
-
-                // 1. Processar DESATIVAÇÕES: Mover arquivos FÍSICOS
-                var modsToProcess = listMods.Items.Cast<ListViewItem>()
-                                     .Where(i => i.Tag is Mod)
-                                     .Select(i => (Mod)i.Tag)
-                                     .ToList();
-                // Disables run before enables. This puts original files and backups back in place
-                // before any re-enabled mod installs over them.
-                foreach (var mod in mdsdisableds)
-                {
-                    try
-                    {
-                        // Remove do profile.ini
-                        ModProfileIniHelper.RemoveModFromModloaderProfiles(mod, profile, appData);
-
-                        // 1. Define o novo caminho físico na subpasta (Disabled)
-                        string disabledPath = Path.Combine(profile.Path, ".Disabled", SanitizeFileName(mod.Name + "_" + mod.Id.ToString()));
-
-                        // 2. Mova os arquivos físicos imediatamente para que os backups subam se for o caso
-                        MoveModFilesToDisabled(mod, profile, modsToProcess);
-
-                        // 3. Atualiza o objeto em memória
-                        mod.Path = disabledPath;
-                        // FullPath must point into the disabled folder. Re-enabling and later
-                        // deletes locate the files through it.
-                        foreach (var modFile in mod.Files)
-                        {
-                            // Atualiza o caminho completo caso um ou todos os arquivos tenham sido movidos
-                            modFile.FullPath = Path.Combine(disabledPath, modFile.RelativePath);
-
-                        }
-
-                        // 4. Salva
-                        SaveMod(mod, profile);
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(langManager[76] + " " + mod.Name + ": " + ex.Message,
-                                            langManager[8], MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    }
-                }
-                // Reloaded after the disables so the enable dialogs see the updated state of every
-                // mod.
-                var currentMods = LoadMods(profile);
-                // 2. PROCESSO CENTRALIZADO PARA ATIVAÇÕES
-                foreach (var mod in mdsenableds)
-                {
-                    try
-                    {
-                        string sourceFolder = Path.Combine(profile.Path, ".Disabled", SanitizeFileName(mod.Name + "_" + mod.Id.ToString()));
-                        // With no disabled folder there are no files to put back, so only the flag
-                        // is saved.
-                        if (!Directory.Exists(sourceFolder))
-                        {
-                            mod.IsEnabled = true;
-                            SaveMod(mod, profile);
-                        }
-                        else
-                        {
-                            // The mod is reinstalled through the mod dialog in restoration mode,
-                            // so backups and conflicts are handled as for a new install.
-                            // Cancelling saves the mod as still disabled.
-                            using (var modForm = new ModForm())
-                            {
-                                modForm.IsRestorationMode = true;
-                                modForm.IsNewMod = true;
-                                modForm.CurrentProfile = profile;
-                                modForm.ExistingMods = currentMods;
-                                modForm.CurrentMod = mod;
-                                modForm.UpdateUserSettings(MetroTheme, MetroStyle, Language);
-
-                                if (modForm.ShowDialog() == DialogResult.OK)
-                                {
-                                    mod.IsEnabled = true;
-                                    SaveMod(mod, profile);
-                                    ModUtils.ProcessOtherModConflicts(mod, profile, LoadMods(profile), appData);
-                                }
-                                else
-                                {
-                                    mod.IsEnabled = false;
-                                    SaveMod(mod, profile);
-                                }
-                            }
-                            // Reload after each mod so the next dialog's ExistingMods includes the
-                            // one just restored.
-                            currentMods = LoadMods(profile);
-                        }
-
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(langManager[77] + " " + mod.Name + ": " + ex.Message,
-                                        langManager[8], MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    }
-
-
-                }
-
-
-
-                // Cleanup failures are ignored so that one locked folder does not hide the results
-                // of the enable and disable steps.
-                try { DeleteAllEmptyFolders(profile.Path); } catch { }
-                LoadMods(profile);
+                ApplyEditMode(profile);
             }
             else
             {
@@ -1389,6 +1279,142 @@ namespace VelveLia
             isEditMode = false;
             EditModeAppearence(false);
             listMods.CheckBoxes = false;
+        }
+
+        /// <summary>
+        /// Applies the ticks of edit mode: unticked mods are disabled first, then ticked ones are
+        /// restored through the mod dialog.
+        /// </summary>
+        private void ApplyEditMode(GameProfile profile)
+        {
+            List<Mod> mdsenableds = new List<Mod>();
+            List<Mod> mdsdisableds = new List<Mod>();
+
+            // Primeiro, atualiza o estado lógico de todos os mods na lista
+            foreach (ListViewItem item in listMods.Items)
+            {
+                if (item.Tag is Mod mod)
+                {
+                    bool isChecked = item.Checked;
+
+                    // A alteração de estado (IsEnabled) é lógica para o ManageMods saber
+                    // se deve processar backups/conflitos normalmente na ativação/desativação
+                    if (isChecked != mod.IsEnabled)
+                    {
+                        if (isChecked)
+                            mdsenableds.Add(mod);
+                        else
+                            mdsdisableds.Add(mod);
+                        // The in-memory flag is flipped here. The file on disk changes only
+                        // when SaveMod runs below.
+                        mod.IsEnabled = isChecked;
+                    }
+                }
+            }
+
+            // 1. Processar DESATIVAÇÕES: Mover arquivos FÍSICOS
+            var modsToProcess = listMods.Items.Cast<ListViewItem>()
+                                 .Where(i => i.Tag is Mod)
+                                 .Select(i => (Mod)i.Tag)
+                                 .ToList();
+            // Disables run before enables. This puts original files and backups back in place
+            // before any re-enabled mod installs over them.
+            foreach (var mod in mdsdisableds)
+            {
+                try
+                {
+                    // Remove do profile.ini
+                    ModProfileIniHelper.RemoveModFromModloaderProfiles(mod, profile, appData);
+
+                    // 1. Define o novo caminho físico na subpasta (Disabled)
+                    string disabledPath = Path.Combine(profile.Path, ".Disabled", SanitizeFileName(mod.Name + "_" + mod.Id.ToString()));
+
+                    // 2. Mova os arquivos físicos imediatamente para que os backups subam se for o caso
+                    MoveModFilesToDisabled(mod, profile, modsToProcess);
+
+                    // 3. Atualiza o objeto em memória
+                    mod.Path = disabledPath;
+                    // FullPath must point into the disabled folder. Re-enabling and later
+                    // deletes locate the files through it.
+                    foreach (var modFile in mod.Files)
+                    {
+                        // Atualiza o caminho completo caso um ou todos os arquivos tenham sido movidos
+                        modFile.FullPath = Path.Combine(disabledPath, modFile.RelativePath);
+
+                    }
+
+                    // 4. Salva
+                    SaveMod(mod, profile);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(langManager[76] + " " + mod.Name + ": " + ex.Message,
+                                        langManager[8], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+            // Reloaded after the disables so the enable dialogs see the updated state of every
+            // mod.
+            var currentMods = LoadMods(profile);
+            // 2. PROCESSO CENTRALIZADO PARA ATIVAÇÕES
+            foreach (var mod in mdsenableds)
+            {
+                try
+                {
+                    string sourceFolder = Path.Combine(profile.Path, ".Disabled", SanitizeFileName(mod.Name + "_" + mod.Id.ToString()));
+                    // With no disabled folder there are no files to put back, so only the flag
+                    // is saved.
+                    if (!Directory.Exists(sourceFolder))
+                    {
+                        mod.IsEnabled = true;
+                        SaveMod(mod, profile);
+                    }
+                    else
+                    {
+                        // The mod is reinstalled through the mod dialog in restoration mode,
+                        // so backups and conflicts are handled as for a new install.
+                        // Cancelling saves the mod as still disabled.
+                        using (var modForm = new ModForm())
+                        {
+                            modForm.IsRestorationMode = true;
+                            modForm.IsNewMod = true;
+                            modForm.CurrentProfile = profile;
+                            modForm.ExistingMods = currentMods;
+                            modForm.CurrentMod = mod;
+                            modForm.UpdateUserSettings(MetroTheme, MetroStyle, Language);
+
+                            if (modForm.ShowDialog() == DialogResult.OK)
+                            {
+                                mod.IsEnabled = true;
+                                SaveMod(mod, profile);
+                                ModUtils.ProcessOtherModConflicts(mod, profile, LoadMods(profile), appData);
+                            }
+                            else
+                            {
+                                mod.IsEnabled = false;
+                                SaveMod(mod, profile);
+                            }
+                        }
+                        // Reload after each mod so the next dialog's ExistingMods includes the
+                        // one just restored.
+                        currentMods = LoadMods(profile);
+                    }
+
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(langManager[77] + " " + mod.Name + ": " + ex.Message,
+                                    langManager[8], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+
+
+            }
+
+
+
+            // Cleanup failures are ignored so that one locked folder does not hide the results
+            // of the enable and disable steps.
+            try { DeleteAllEmptyFolders(profile.Path); } catch { }
+            LoadMods(profile);
         }
 
         /// <summary>
@@ -1738,7 +1764,7 @@ namespace VelveLia
         /// counts as a directory. "C:\Game" and "C:\Game\data\x.txt" give "data\x.txt". Unescaping
         /// turns "%20" back into spaces.
         /// </summary>
-        private string GetRelativePath(string relativeTo, string path)
+        internal static string GetRelativePath(string relativeTo, string path)
         {
             var uri = new Uri(path);
             var relativeToWithSlash = relativeTo.EndsWith(Path.DirectorySeparatorChar.ToString())
