@@ -191,7 +191,9 @@ namespace VelveLia
         }
         private void LoadComboBoxes()
         {
-            // Items are added directly, so any binding is removed first.
+            // Items are added directly, so any binding is removed first. A choice already made
+            // is kept by its position, so it survives a language change.
+            int selectedIndex = cbAfterStart.SelectedIndex;
             cbAfterStart.DataSource = null;
             cbAfterStart.Items.Clear();
 
@@ -203,7 +205,9 @@ namespace VelveLia
             });
 
             // Restores the saved choice by text. Without one, the first option is selected.
-            if (!string.IsNullOrWhiteSpace(afterStart))
+            if (selectedIndex >= 0)
+                cbAfterStart.SelectedIndex = selectedIndex;
+            else if (!string.IsNullOrWhiteSpace(afterStart))
                 SetComboTextOrSelect(cbAfterStart, afterStart);
             else
                 cbAfterStart.SelectedIndex = 0;
