@@ -43,6 +43,7 @@ namespace VelveLia.Tests
             Assert.StartsWith("|\u00A0\u00A0\u00A0\u00A0VelveLia ", Get<WindowBar>(form, "windowBar1").Title);
             Assert.Equal("Game A", Get<ComboBox>(form, "cbProfiles").Text);
             Assert.Equal(profile.Id, Get<GameProfile>(form, "CurrentProfile").Id);
+            Assert.True(Get<CustomButton>(form, "btnStartGame").Enabled);
             form.Close();
         }
 
