@@ -947,9 +947,11 @@ namespace VelveLia
             btnRemoveProfile.Enabled = state;
             btnEditProfile.Enabled = state;
 
-            label1.Visible = state;
-            toggleMulti.Visible = state;
-            toggleMulti.Enabled = state;
+            // The toggle and its label only show for a profile with a multiplayer executable.
+            bool showMulti = state && !string.IsNullOrWhiteSpace(CurrentProfile?.MultiPath);
+            label1.Visible = showMulti;
+            toggleMulti.Visible = showMulti;
+            toggleMulti.Enabled = showMulti;
             btnEditMode.Enabled = state;
         }
 

@@ -111,7 +111,6 @@ namespace VelveLia._Edicao
             windowBar1.DarkMode = _isDarkMode;
             windowBar1.MetroTheme = _metroTheme;
             windowBar1.MetroStyle = _metroStyle;
-            windowBar1.BackColor = _isDarkMode ? Color.Black : Color.White;
 
             lblTheme.ForeColor = fore;
             lblStyle.ForeColor = fore;

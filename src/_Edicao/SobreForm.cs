@@ -73,7 +73,6 @@ namespace VelveLia._Edicao
             windowBar1.DarkMode = _isDarkMode;
             windowBar1.MetroTheme = metroTheme;
             windowBar1.MetroStyle = metroStyle;
-            windowBar1.BackColor = _isDarkMode ? Color.Black : Color.White;
 
             lblNome.ForeColor = accent;
             lblVersao.ForeColor = fore;
