@@ -98,16 +98,7 @@ namespace VelveLia.IGameManager
             btnOK.ButtonText = langManager[21];
             btnCancel.ButtonText = langManager[22];
             foreach (var button in new[] { btnBrowse, btnOK, btnCancel })
-            {
-                button.ButtonHighlight = true;
-                button.ButtonBorderWidth = new Padding(1);
-                button.ButtonForeColor = fore;
-                button.ButtonBackColor = back;
-                button.ButtonBorderColor = fore;
-                button.ButtonHighlightBackColor = back;
-                button.ButtonHighlightForeColor = accent;
-                button.ButtonBorderHighlightColor = accent;
-            }
+                button.ApplyTheme(fore, back, accent);
         }
 
         // Recarrega os textos do combo mantendo o item escolhido

@@ -78,14 +78,7 @@ namespace VelveLia._Edicao
             lblVersao.ForeColor = fore;
             lblEmpresa.ForeColor = fore;
 
-            btnClose.ButtonHighlight = true;
-            btnClose.ButtonBorderWidth = new Padding(1);
-            btnClose.ButtonForeColor = fore;
-            btnClose.ButtonBackColor = back;
-            btnClose.ButtonBorderColor = fore;
-            btnClose.ButtonHighlightBackColor = back;
-            btnClose.ButtonHighlightForeColor = accent;
-            btnClose.ButtonBorderHighlightColor = accent;
+            btnClose.ApplyTheme(fore, back, accent);
             Invalidate();
         }
 

@@ -68,16 +68,7 @@ namespace VelveLia.IGameManager.Profile
                 box.ForeColor = fore;
             }
             foreach (var button in new[] { btnBrowseFolder, btnBrowseExe, btnBrowseMulti, btnOK, btnCancel })
-            {
-                button.ButtonHighlight = true;
-                button.ButtonBorderWidth = new Padding(1);
-                button.ButtonForeColor = fore;
-                button.ButtonBackColor = back;
-                button.ButtonBorderColor = fore;
-                button.ButtonHighlightBackColor = back;
-                button.ButtonHighlightForeColor = accent;
-                button.ButtonBorderHighlightColor = accent;
-            }
+                button.ApplyTheme(fore, back, accent);
         }
 
         private void btnBrowseFolder_MouseDown(object sender, MouseEventArgs e)
