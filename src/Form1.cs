@@ -191,8 +191,7 @@ namespace VelveLia
         }
         private void LoadComboBoxes()
         {
-            // Items are added directly, so any binding is removed first. A choice already made
-            // is kept by its position, so it survives a language change.
+            // Items are added directly, so any binding is removed first.
             int selectedIndex = cbAfterStart.SelectedIndex;
             cbAfterStart.DataSource = null;
             cbAfterStart.Items.Clear();
@@ -205,12 +204,13 @@ namespace VelveLia
             });
 
             // Restores the saved choice by text. Without one, the first option is selected.
-            if (selectedIndex >= 0)
-                cbAfterStart.SelectedIndex = selectedIndex;
-            else if (!string.IsNullOrWhiteSpace(afterStart))
+            if (!string.IsNullOrWhiteSpace(afterStart))
                 SetComboTextOrSelect(cbAfterStart, afterStart);
             else
                 cbAfterStart.SelectedIndex = 0;
+            // A choice made in another language matches no text, so it is kept by its position.
+            if (cbAfterStart.SelectedIndex < 0 && selectedIndex >= 0)
+                cbAfterStart.SelectedIndex = selectedIndex;
         }
         /// <summary>
         /// Rebuilds the toolbar, the list columns and the after-start choices. Each of these holds

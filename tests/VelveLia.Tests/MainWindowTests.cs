@@ -35,9 +35,11 @@ namespace VelveLia.Tests
             var form = Open();
             var profile = SaveProfile(form, "Game A");
             Call(form, "LoadProfiles", (Guid?)profile.Id);
+            Get<ComboBox>(form, "cbAfterStart").SelectedIndex = 1;
             form.Close();
 
             form = Open();
+            Assert.Equal("Minimize", Get<ComboBox>(form, "cbAfterStart").SelectedItem);
             Assert.Equal("Play", Get<CustomButton>(form, "btnStartGame").ButtonText);
             Assert.Equal("Multiplayer", Get<Label>(form, "label1").Text);
             Assert.StartsWith("|\u00A0\u00A0\u00A0\u00A0VelveLia ", Get<WindowBar>(form, "windowBar1").Title);
@@ -55,10 +57,11 @@ namespace VelveLia.Tests
             SaveMod(form, profile, "Mod", "high");
             Call(form, "LoadProfiles", (Guid?)profile.Id);
 
+            Get<ComboBox>(form, "cbAfterStart").SelectedIndex = 2;
             form.Language = "ptbr";
             var list = Get<ListView>(form, "listMods");
             Assert.Equal("Jogar", Get<CustomButton>(form, "btnStartGame").ButtonText);
-            Assert.Equal("Nenhuma ação", Get<ComboBox>(form, "cbAfterStart").Text);
+            Assert.Equal("Fechar", Get<ComboBox>(form, "cbAfterStart").SelectedItem);
             Assert.Equal("Mods globais", list.Items[0].Group.Header);
             Assert.Equal("Alta", list.Items[0].SubItems[1].Text);
             form.Close();
