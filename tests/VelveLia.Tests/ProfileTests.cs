@@ -65,6 +65,8 @@ namespace VelveLia.Tests
             Assert.Equal(new[] { Path.Combine("data", "a.txt"), "game.exe" }, saved.OriginalFiles.OrderBy(f => f));
             Assert.Equal("Game A", Get<ComboBox>(form, "cbProfiles").Text);
             Assert.Equal(profile.Id, Get<GameProfile>(form, "CurrentProfile").Id);
+            // Without a multiplayer executable there is no toggle to show.
+            Assert.False(Get<CheckBox>(form, "toggleMulti").Visible);
             form.Close();
         }
 
@@ -139,7 +141,7 @@ namespace VelveLia.Tests
         }
 
         [Fact]
-        public void PlayRunsTheGameAndMinimizeHidesTheWindow()
+        public void PlayRunsTheGameThenMinimizesToTrayOrCloses()
         {
             string marker = Path.Combine(Root, "started.txt");
             var form = Open();
@@ -149,7 +151,13 @@ namespace VelveLia.Tests
             Call(form, "btnStartGame_MouseDown", null, null);
             Assert.Equal(Path.Combine(Root, "game"), WaitFor(marker));
             Assert.False(form.Visible);
-            form.Close();
+
+            // Tray menu: Show brings the window back; with Close chosen, Play ends the program.
+            Get<NotifyIcon>(form, "trayIcon").ContextMenuStrip.Items[0].PerformClick();
+            Assert.True(form.Visible);
+            Get<ComboBox>(form, "cbAfterStart").SelectedIndex = 2;
+            Call(form, "btnStartGame_MouseDown", null, null);
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]
@@ -158,6 +166,7 @@ namespace VelveLia.Tests
             var form = Open();
             var profile = Add(form, "Game A", "", Script(Path.Combine(Root, "game", "multi.exe"), ""));
             string ini = Path.Combine(profile.Path, "modloader", "modloader.ini");
+            Assert.True(Get<CheckBox>(form, "toggleMulti").Visible);
 
             Get<CheckBox>(form, "toggleMulti").Checked = true;
             Assert.Contains("Profile = multi", File.ReadAllLines(ini));
