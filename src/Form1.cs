@@ -947,11 +947,13 @@ namespace VelveLia
             btnRemoveProfile.Enabled = state;
             btnEditProfile.Enabled = state;
 
-            // The toggle and its label only show for a profile with a multiplayer executable.
+            // The toggle and its label only show for a profile with a multiplayer executable;
+            // hidden for such a profile, the toggle is switched off so Play and modloader.ini go single.
             bool showMulti = state && !string.IsNullOrWhiteSpace(CurrentProfile?.MultiPath);
             label1.Visible = showMulti;
             toggleMulti.Visible = showMulti;
             toggleMulti.Enabled = showMulti;
+            if (state && !showMulti) toggleMulti.Checked = false;
             btnEditMode.Enabled = state;
         }
 

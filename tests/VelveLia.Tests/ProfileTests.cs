@@ -174,5 +174,25 @@ namespace VelveLia.Tests
             Assert.Contains("Profile = single", File.ReadAllLines(ini));
             form.Close();
         }
+
+        [Fact]
+        public void SavingAProfileWithoutMultiplayerSwitchesTheToggleOffSoPlayRunsTheGame()
+        {
+            string marker = Path.Combine(Root, "started.txt");
+            var form = Open();
+            var profile = Add(form, "Game A", "pwd > \"" + marker + "\"", Script(Path.Combine(Root, "game", "multi.exe"), ""));
+            Get<CheckBox>(form, "toggleMulti").Checked = true;
+
+            var dialog = new ProfileForm(profile);
+            Assert.Equal(0, Confirm(dialog, "Game A", profile.Path, profile.ExePath));
+            Call(form, "SaveProfile", dialog.Profile);
+            Call(form, "LoadProfiles", (Guid?)dialog.Profile.Id);
+            Assert.False(Get<CheckBox>(form, "toggleMulti").Checked);
+            Assert.Contains("Profile = single", File.ReadAllLines(Path.Combine(profile.Path, "modloader", "modloader.ini")));
+
+            Call(form, "btnStartGame_MouseDown", null, null);
+            Assert.Equal(profile.Path, WaitFor(marker));
+            form.Close();
+        }
     }
 }
