@@ -947,8 +947,9 @@ namespace VelveLia
             btnRemoveProfile.Enabled = state;
             btnEditProfile.Enabled = state;
 
-            // The toggle and its label only show for a profile with a multiplayer executable;
-            // hidden for such a profile, the toggle is switched off so Play and modloader.ini go single.
+            // The toggle and its label only show for a profile with a multiplayer executable. For a
+            // selected profile without one, the hidden toggle is switched off, so Play and
+            // modloader.ini go back to single.
             bool showMulti = state && !string.IsNullOrWhiteSpace(CurrentProfile?.MultiPath);
             label1.Visible = showMulti;
             toggleMulti.Visible = showMulti;
