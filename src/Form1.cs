@@ -366,7 +366,7 @@ namespace VelveLia
                         GameProfile found = loadedProfiles.FirstOrDefault(p => p.Id.ToString() == lastProfileId);
                         if (found != null)
                         {
-                            cbProfiles.Text = found.Name;
+                            cbProfiles.SelectedIndex = loadedProfiles.IndexOf(found);
                             CurrentProfile = found;
                         }
                     }
@@ -798,7 +798,7 @@ namespace VelveLia
 
                     // Checa se é o ID que queremos selecionar
                     if (selectProfileId.HasValue && profile.Id == selectProfileId.Value)
-                        indexToSelect = i;
+                        indexToSelect = loadedProfiles.Count - 1;
                 }
             }
 
@@ -916,9 +916,9 @@ namespace VelveLia
         {
             if (cbProfiles.SelectedItem is string profileName)
             {
-                // The profile is found by display name. With duplicate names, the first loaded one
-                // wins.
-                var profile = loadedProfiles.FirstOrDefault(p => p.Name == profileName);
+                // The profile is taken by the combo's index, as edit and delete take it, so
+                // profiles that share a name stay apart.
+                var profile = GetSelectedProfile();
                 if (profile != null)
                 {
                     CurrentProfile = profile;
@@ -1682,7 +1682,7 @@ namespace VelveLia
             // Garante que o caminho existe e é um arquivo válido
             if (string.IsNullOrWhiteSpace(pathToCheck) || !File.Exists(pathToCheck))
             {
-                MessageBox.Show(langManager[42], langManager[8], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(toggleMulti.Checked ? langManager[41] : langManager[42], langManager[8], MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // Unchecking raises CheckedChanged again. That call checks ExePath and writes
                 // "single" when ExePath is valid.
                 toggleMulti.Checked = false; // Desfaz a mudança
@@ -1852,6 +1852,8 @@ namespace VelveLia
             VelveLia.Properties.Settings.Default.UltimoArquivo = caminhoArquivoAtual;
             VelveLia.Properties.Settings.Default.Save();
             SaveUserSettings();
+            // Disposing hides the tray icon, so none is left behind after exit.
+            trayIcon?.Dispose();
         }
 
 

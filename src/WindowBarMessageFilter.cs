@@ -36,9 +36,9 @@ namespace VelveLia {
                     // Hide context menu if cursor is outside both WindowBar and context menu
                     if (windowBar.ContextMenuStrip != null && windowBar.ContextMenuStrip.Visible) {
                         // ContextMenuStrip.Bounds is taken in screen coordinates, matching
-                        // Cursor.Position, so clicks on the open menu are dropped before it hides.
+                        // Cursor.Position, so clicks on the open menu reach it and leave it open.
                         if (windowBar.ContextMenuStrip.Bounds.Contains(Cursor.Position)) {
-                            return true; // Swallow the message
+                            return false; // Let the menu handle the message
                         }
                     }
                     // Also reached when no menu is open, so HideContextMenu must tolerate that.

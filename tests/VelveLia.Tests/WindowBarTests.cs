@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -87,6 +88,19 @@ namespace VelveLia.Tests
                 Press(button);
                 bar.ContextMenuStrip.Items[2].PerformClick();
                 Assert.Equal(2, chosen);
+                Assert.Null(bar.ContextMenuStrip);
+
+                // The message filter lets a click on the open menu through; a click outside the
+                // bar and the menu closes it.
+                Press(button);
+                var menu = bar.ContextMenuStrip.Bounds;
+                var filter = new WindowBarMessageFilter(bar);
+                var click = Message.Create(IntPtr.Zero, WindowBar.WM_LBUTTONDOWN, IntPtr.Zero, IntPtr.Zero);
+                Cursor.Position = new Point(menu.X + 5, menu.Y + 5);
+                Assert.False(filter.PreFilterMessage(ref click));
+                Assert.True(bar.ContextMenuStrip.Visible);
+                Cursor.Position = new Point(menu.Right + 50, menu.Bottom + 50);
+                Assert.False(filter.PreFilterMessage(ref click));
                 Assert.Null(bar.ContextMenuStrip);
             }
         }
