@@ -136,8 +136,8 @@ namespace VelveLia
                 .ToList();
 
             // Build sets of names from entries located inside modloader\ (folders and loose files)
-            var singleModNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            var multiModNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            var modFolderNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            var looseFileNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
             foreach (var rp in relFiles)
             {
@@ -152,19 +152,19 @@ namespace VelveLia
                         if (parts.Length == 2)
                         {
                             // modloader\<file> -> loose file directly inside modloader
-                            multiModNames.Add(possibleModName);
+                            looseFileNames.Add(possibleModName);
                         }
                         else
                         {
                             // modloader\<ModName>\... -> mod folder structure
-                            singleModNames.Add(possibleModName);
+                            modFolderNames.Add(possibleModName);
                         }
                     }
                 }
             }
 
             // A mod with nothing under modloader leaves both INI files untouched and not created.
-            if (singleModNames.Count == 0 && multiModNames.Count == 0)
+            if (modFolderNames.Count == 0 && looseFileNames.Count == 0)
             {
                 // nothing to do
                 return;
@@ -186,8 +186,8 @@ namespace VelveLia
             // Descobrir nomes de mods presentes no arquivo .mod em disco para limpeza segura
             string modsFolder = Path.Combine(appData, "Profiles", profile.Id.ToString());
             string currentModFile = Path.Combine(modsFolder, mod.Id.ToString() + ".mod");
-            var presentModNamesInSingle = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            var presentModNamesInMulti = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            var presentModFolderNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            var presentLooseFileNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
             // Names from the version of this mod saved on disk are used to clear its old entries,
             // so a re-import with a changed file list leaves no stale lines.
@@ -209,9 +209,9 @@ namespace VelveLia
                             if (parts.Length >= 2 && parts[0].Equals("modloader", StringComparison.OrdinalIgnoreCase))
                             {
                                 if (parts.Length == 2)
-                                    presentModNamesInMulti.Add(parts[1]);
+                                    presentLooseFileNames.Add(parts[1]);
                                 else
-                                    presentModNamesInSingle.Add(parts[1]);
+                                    presentModFolderNames.Add(parts[1]);
                             }
                         }
                     }
@@ -229,26 +229,26 @@ namespace VelveLia
             RemovePriorityKey(multiLines, "Profiles.multi.Priority", mod.Name);
 
             // Remover por chaves/dir names (single/multi seções) — cleanup completo para reimportações
-            foreach (var name in presentModNamesInSingle)
+            foreach (var name in presentModFolderNames)
             {
                 RemovePriorityKey(singleLines, "Profiles.single.Priority", name);
                 RemovePriorityKey(multiLines, "Profiles.multi.Priority", name);
             }
-            foreach (var name in presentModNamesInMulti)
+            foreach (var name in presentLooseFileNames)
             {
                 RemovePriorityKey(singleLines, "Profiles.single.Priority", name);
                 RemovePriorityKey(multiLines, "Profiles.multi.Priority", name);
             }
 
             // Remover valores em listas de ignore anteriormente adicionadas para ambos INIs
-            foreach (var name in presentModNamesInSingle)
+            foreach (var name in presentModFolderNames)
             {
                 RemoveValueFromSection(singleLines, "Profiles.single.IgnoreMods", name);
                 RemoveValueFromSection(multiLines, "Profiles.multi.IgnoreMods", name);
             }
             // Loose files were added to IgnoreFiles and folders to IgnoreMods, so each kind is
             // removed from its own list.
-            foreach (var name in presentModNamesInMulti)
+            foreach (var name in presentLooseFileNames)
             {
                 RemoveValueFromSection(singleLines, "Profiles.single.IgnoreFiles", name);
                 RemoveValueFromSection(multiLines, "Profiles.multi.IgnoreFiles", name);
@@ -264,7 +264,7 @@ namespace VelveLia
 
             // Lazy concatenation, re-enumerated in each loop below; both sets are fixed by this
             // point.
-            var modNamesToApply = singleModNames.Concat(multiModNames);
+            var modNamesToApply = modFolderNames.Concat(looseFileNames);
 
             if (category.Equals("Global Mod", StringComparison.OrdinalIgnoreCase))
             {
@@ -281,9 +281,9 @@ namespace VelveLia
                     AddOrUpdateKeyValueSection(singleLines, "Profiles.single.Priority", mn, priorityNumber.ToString());
                 // A Singleplayer mod is hidden from the multiplayer profile: folders go to
                 // IgnoreMods, loose files to IgnoreFiles.
-                foreach (var mn in singleModNames)
+                foreach (var mn in modFolderNames)
                     AddValueLineToSection(multiLines, "Profiles.multi.IgnoreMods", mn);
-                foreach (var mn in multiModNames)
+                foreach (var mn in looseFileNames)
                     AddValueLineToSection(multiLines, "Profiles.multi.IgnoreFiles", mn);
             }
             else if (category.Equals("Multiplayer Mod", StringComparison.OrdinalIgnoreCase))
@@ -293,9 +293,9 @@ namespace VelveLia
                     AddOrUpdateKeyValueSection(multiLines, "Profiles.multi.Priority", mn, priorityNumber.ToString());
                 // Mirrors the singleplayer branch: the single profile ignores what the multiplayer
                 // mod adds.
-                foreach (var mn in singleModNames)
+                foreach (var mn in modFolderNames)
                     AddValueLineToSection(singleLines, "Profiles.single.IgnoreMods", mn);
-                foreach (var mn in multiModNames)
+                foreach (var mn in looseFileNames)
                     AddValueLineToSection(singleLines, "Profiles.single.IgnoreFiles", mn);
             }
             else
@@ -549,8 +549,8 @@ namespace VelveLia
                 .ToList();
 
             // derive names of entries located inside the modloader folder
-            var singleModNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            var multiModNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            var modFolderNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            var looseFileNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
             foreach (var rp in relFiles)
             {
@@ -562,18 +562,18 @@ namespace VelveLia
                     // than were ever added.
                     if (parts.Length == 2)
                     {
-                        multiModNames.Add(possibleModName);
+                        looseFileNames.Add(possibleModName);
                     }
                     else
                     {
-                        singleModNames.Add(possibleModName);
+                        modFolderNames.Add(possibleModName);
                     }
                 }
             }
 
             // Fallback: mod.Name is useful for cleanup as well
             var modName = mod.Name ?? "";
-            if (singleModNames.Count == 0 && multiModNames.Count == 0 && string.IsNullOrWhiteSpace(modName))
+            if (modFolderNames.Count == 0 && looseFileNames.Count == 0 && string.IsNullOrWhiteSpace(modName))
             {
                 // nothing to do
                 return;
@@ -592,17 +592,17 @@ namespace VelveLia
             if (File.Exists(singleIniPath))
             {
                 var singleLines = File.ReadAllLines(singleIniPath).ToList();
-                // Priority removal by mod name (some mods use Name) or single names
+                // Priority removal by mod name (some mods use Name) or folder and file names
                 if (!string.IsNullOrWhiteSpace(modName))
                     RemovePriorityKey(singleLines, "Profiles.single.Priority", modName);
 
-                foreach (var nm in singleModNames)
+                foreach (var nm in modFolderNames)
                 {
                     RemovePriorityKey(singleLines, "Profiles.single.Priority", nm);
                     RemoveValueFromSection(singleLines, "Profiles.single.IgnoreMods", nm);
                 }
 
-                foreach (var nm in multiModNames)
+                foreach (var nm in looseFileNames)
                 {
                     RemovePriorityKey(singleLines, "Profiles.single.Priority", nm);
                     RemoveValueFromSection(singleLines, "Profiles.single.IgnoreFiles", nm);
@@ -617,13 +617,13 @@ namespace VelveLia
                 if (!string.IsNullOrWhiteSpace(modName))
                     RemovePriorityKey(multiLines, "Profiles.multi.Priority", modName);
 
-                foreach (var nm in singleModNames)
+                foreach (var nm in modFolderNames)
                 {
                     RemovePriorityKey(multiLines, "Profiles.multi.Priority", nm);
                     RemoveValueFromSection(multiLines, "Profiles.multi.IgnoreMods", nm);
                 }
 
-                foreach (var nm in multiModNames)
+                foreach (var nm in looseFileNames)
                 {
                     RemovePriorityKey(multiLines, "Profiles.multi.Priority", nm);
                     RemoveValueFromSection(multiLines, "Profiles.multi.IgnoreFiles", nm);
