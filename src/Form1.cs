@@ -448,7 +448,7 @@ namespace VelveLia
 
             settings.SetElementValue("UltimoTema", MetroTheme.ToString());
             settings.SetElementValue("UltimoEstilo", MetroStyle.ToString());
-            settings.SetElementValue("Linguagem", Language.ToString());
+            settings.SetElementValue("Linguagem", Language);
             settings.SetElementValue("LastProfile", lastProfileId);
             settings.SetElementValue("Multiplayer", toggleMulti.Checked.ToString());
 
@@ -554,7 +554,7 @@ namespace VelveLia
         {
             ThemeFont = new Font("Microsoft Sans Serif", 11.0F);
             ThemeFontBold = new Font("Microsoft Sans Serif", 11.0F, FontStyle.Bold);
-            HeaderBackColor = _isDarkMode ? Color.FromArgb(0, 0, 0) : Color.FromArgb((byte)255, (byte)255, (byte)255);
+            HeaderBackColor = _isDarkMode ? Color.FromArgb(0, 0, 0) : Color.FromArgb(255, 255, 255);
             ThemeBackColor = _isDarkMode ? Color.FromArgb(27, 27, 27) : Color.FromArgb(255, 255, 255);
             ThemeForeColor = _isDarkMode ? Color.FromArgb(190, 190, 190) : Color.FromArgb(17, 17, 17);
             StyleForeColor = MetroColorStyleToColor(MetroStyle);
